@@ -63,6 +63,7 @@ namespace keyhook
                 if (rbm.Checked == true) {
                     markt = true;
                     this.Close();
+                    markc = false;
                 }
             }
           

@@ -39,7 +39,7 @@ namespace keyhook
         {
             tishi t = Show(d => Click(d, "button1"));
             Assert.True(t.getMarkt());
-            Assert.True(t.getMarkc());
+            Assert.False(t.getMarkc());
         }
 
         [Fact]
