@@ -34,10 +34,8 @@ namespace keyhook
                 // ch.dll gets two lines, minimize then exit, each 1 or 0. It is written only when
                 // skipping is chosen.
                 StreamWriter fe = new StreamWriter(fchose);
-                int i=rbm.Checked==true?1:0;
-                fe.WriteLine(i);
-                i = rbe.Checked == true ? 1 : 0;
-                fe.WriteLine(i);
+                fe.WriteLine(rbm.Checked == true ? 1 : 0);
+                fe.WriteLine(rbe.Checked == true ? 1 : 0);
 
                 fe.Flush();
                 fe.Close();
